@@ -1,0 +1,29 @@
+/*
+ * Comparison operators for template conditions, numbered implicitly from opcodeUndefined = 0 to
+ * opcodeNotInRange = 8. Reordering members changes the values COM receives.
+ */
+namespace SAPbobsCOM
+{
+    [global::System.Runtime.InteropServices.GuidAttribute("2C939B98-0E20-4085-8162-5F53FA2D359D")]
+    public enum ApprovalTemplateOperationTypeEnum
+    {
+        
+        opcodeUndefined,
+        
+        opcodeGreaterThan,
+        
+        opcodeGreaterOrEqual,
+        
+        opcodeLessThan,
+        
+        opcodeLessOrEqual,
+        
+        opcodeEqual,
+        
+        opcodeDoesNotEqual,
+        
+        opcodeInRange,
+        
+        opcodeNotInRange,
+    }
+}

@@ -1,0 +1,60 @@
+/*
+ * Rounding contexts, each paired with a fixed integer that the COM side reads in place of the
+ * name.
+ */
+namespace SAPbobsCOM
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using Microsoft.Win32;
+	
+	/// <summary>
+	/// Enum RoundingContextEnum
+	/// </summary>
+	[Guid("12C2D12B-2DC8-4801-B7FB-035A9D99C743")]
+	public enum RoundingContextEnum
+	{
+		
+		rcSum = 7,
+		
+		rcPrice = 8,
+		
+		rcRate = 9,
+		
+		rcQuantity = 10,
+		
+		rcMeasure = 11,
+		
+		rcPercent = 12,
+		
+		rcTax = 13,
+		
+		rcTaxPerGroup = 14,
+		
+		/// <summary>
+		/// Numbering starts at 7 and skips 15, so these values cannot serve as zero-based indexes,
+		/// and casting 0 or 15 gives no named member.
+		/// </summary>
+		rcBudgetSum = 16,
+		
+		rcPriceListSum = 17,
+		
+		rcRealAmountInPayment = 18,
+		
+		rcStockSumRoundUp = 19,
+		
+		rcDocHeaderTotal = 20,
+		
+		rcVatReportAmount = 21,
+		
+		rcLineGrossTotal = 22,
+		
+		rcExpenseTotal = 23,
+		
+		rcWTax = 24,
+		
+		rcBASCode = 25,
+		
+		rcTaxForPrice = 26,
+	}
+}

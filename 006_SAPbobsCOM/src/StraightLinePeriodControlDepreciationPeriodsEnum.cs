@@ -1,0 +1,15 @@
+/*
+ * Standard or individual depreciation periods, numbered 0 and 1 by declaration order.
+ */
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("EE1952F1-453E-4CAA-B0A8-AE881624EE78")]
+    public enum StraightLinePeriodControlDepreciationPeriodsEnum
+    {
+        slpcdpStandard,
+        slpcdpIndividual
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * Period control for later acquisitions. The values run 0 to 2, so order matters.
+ */
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("1F36DC4E-3B36-4617-8B65-0B93C9FFBE22")]
+    public enum SubsequentAcquisitionPeriodControlEnum
+    {
+        sapcProRataTemporis,
+        sapcHalfYearConvention,
+        sapcFullYear
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Pro-rata start rules numbered 0 to 2. Reordering the members would change the integers COM
+ * receives.
+ */
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("39F3D72F-4B3A-402F-BDE7-E1FB5A5959AF")]
+    public enum SubsequentAcquisitionProRataTypeEnum
+    {
+        saprtExactlyDailyBase,
+        saprtFirstDayOfCurrentPeriod,
+        saprtFirstDayOfNextPeriod
+    }
+}
