@@ -12,7 +12,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -20,7 +20,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -29,7 +29,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
         
@@ -38,7 +38,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -46,7 +46,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrXML">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
@@ -63,7 +63,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -71,7 +71,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -80,7 +80,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
         
@@ -89,7 +89,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -97,7 +97,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrXML">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
@@ -116,7 +116,7 @@ namespace SAPbobsCOM {
         /// <returns>System.Collections.IEnumerator</returns>
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
@@ -128,7 +128,7 @@ namespace SAPbobsCOM {
         /// <param name="vtIndex">System.Object</param>
         /// <returns>SAPbobsCOM.AssetDocumentAreaJournal</returns>
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocumentAreaJournal Item([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
         
@@ -137,7 +137,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>SAPbobsCOM.AssetDocumentAreaJournal</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocumentAreaJournal Add();
         
@@ -146,7 +146,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -154,7 +154,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -163,7 +163,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
@@ -181,7 +181,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -189,7 +189,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -198,7 +198,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
         
@@ -207,7 +207,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -215,7 +215,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrXML">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
@@ -234,7 +234,7 @@ namespace SAPbobsCOM {
         /// <returns>System.Collections.IEnumerator</returns>
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
@@ -246,7 +246,7 @@ namespace SAPbobsCOM {
         /// <param name="vtIndex">System.Object</param>
         /// <returns>SAPbobsCOM.AssetDocumentLine</returns>
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocumentLine Item([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
         
@@ -255,7 +255,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>SAPbobsCOM.AssetDocumentLine</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocumentLine Add();
         
@@ -264,7 +264,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -272,7 +272,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -281,7 +281,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
@@ -299,7 +299,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -307,7 +307,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -316,7 +316,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
         
@@ -325,7 +325,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -333,7 +333,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrXML">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
@@ -352,7 +352,7 @@ namespace SAPbobsCOM {
         /// <returns>System.Collections.IEnumerator</returns>
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
@@ -364,7 +364,7 @@ namespace SAPbobsCOM {
         /// <param name="vtIndex">System.Object</param>
         /// <returns>SAPbobsCOM.AssetDocumentParams</returns>
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocumentParams Item([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
         
@@ -373,7 +373,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>SAPbobsCOM.AssetDocumentParams</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocumentParams Add();
         
@@ -382,7 +382,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -390,7 +390,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -399,7 +399,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
@@ -418,7 +418,7 @@ namespace SAPbobsCOM {
         /// <param name="enumMSDI">SAPbobsCOM.AssetDocumentServiceDataInterfaces</param>
         /// <returns>System.Object</returns>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object GetDataInterface([System.Runtime.InteropServices.InAttribute()] AssetDocumentServiceDataInterfaces enumMSDI);
         
@@ -428,7 +428,7 @@ namespace SAPbobsCOM {
         /// <param name="bstrFileName">System.String</param>
         /// <returns>System.Object</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object GetDataInterfaceFromXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
@@ -438,7 +438,7 @@ namespace SAPbobsCOM {
         /// <param name="bstrXMLString">System.String</param>
         /// <returns>System.Object</returns>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object GetDataInterfaceFromXMLString([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLString);
         
@@ -448,7 +448,7 @@ namespace SAPbobsCOM {
         /// <param name="pIAssetDocumentParams">SAPbobsCOM.AssetDocumentParams</param>
         /// <returns>SAPbobsCOM.AssetDocument</returns>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocument Get([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AssetDocumentParams pIAssetDocumentParams);
         
@@ -458,7 +458,7 @@ namespace SAPbobsCOM {
         /// <param name="pIAssetDocument">SAPbobsCOM.AssetDocument</param>
         /// <returns>SAPbobsCOM.AssetDocumentParams</returns>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocumentParams Add([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AssetDocument pIAssetDocument);
         
@@ -467,7 +467,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="pIAssetDocument">SAPbobsCOM.AssetDocument</param>
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Update([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AssetDocument pIAssetDocument);
         
         /// <summary>
@@ -475,7 +475,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="pIAssetDocumentParams">SAPbobsCOM.AssetDocumentParams</param>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Delete([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AssetDocumentParams pIAssetDocumentParams);
         
         /// <summary>
@@ -483,7 +483,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="pIAssetDocumentParams">SAPbobsCOM.AssetDocumentParams</param>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Cancel([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] AssetDocumentParams pIAssetDocumentParams);
         
         /// <summary>
@@ -491,7 +491,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>SAPbobsCOM.AssetDocumentParamsCollection</returns>
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetDocumentParamsCollection GetList();
     }
@@ -509,7 +509,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -517,7 +517,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -526,7 +526,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
         
@@ -535,7 +535,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -543,7 +543,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrXML">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
@@ -560,7 +560,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -568,7 +568,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -577,7 +577,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
         
@@ -586,7 +586,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -594,7 +594,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrXML">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
@@ -613,7 +613,7 @@ namespace SAPbobsCOM {
         /// <returns>System.Collections.IEnumerator</returns>
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
@@ -625,7 +625,7 @@ namespace SAPbobsCOM {
         /// <param name="vtIndex">System.Object</param>
         /// <returns>SAPbobsCOM.AssetGroupParams</returns>
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetGroupParams Item([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
         
@@ -634,7 +634,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>SAPbobsCOM.AssetGroupParams</returns>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AssetGroupParams Add();
         
@@ -643,7 +643,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <param name="bstrFileName">System.String</param>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ToXMLFile([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         
         /// <summary>
@@ -651,7 +651,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToXMLString();
         
@@ -660,7 +660,7 @@ namespace SAPbobsCOM {
         /// </summary>
         /// <returns>System.String</returns>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
