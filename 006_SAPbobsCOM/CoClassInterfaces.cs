@@ -1,5 +1,5 @@
 // Coclass interfaces of the SAPbobsCOM type library that no source file declares: each X joins
-// the declared dispatch interface IX (same Guid) and, where one is declared, its creatable XClass.
+// the declared dispatch interface IX (same Guid) and, where one is built, its creatable XClass.
 using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
