@@ -10,8 +10,8 @@ using System;
 using System.Collections.Generic;
 using System.Net.Mail;
 using System.Text;
-using Boyum.Utilities;
-using Boyum.Utilities.Smtp;
+using Elderix.Utilities;
+using Elderix.Utilities.Smtp;
 using Common.Logging;
 using Microsoft.Practices.ServiceLocation;
 

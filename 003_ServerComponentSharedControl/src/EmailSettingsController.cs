@@ -6,7 +6,7 @@
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Boyum.Utilities;
+using Elderix.Utilities;
 using ServerComponent.Shared.Model;
 
 namespace ServerComponent.Shared.Control
