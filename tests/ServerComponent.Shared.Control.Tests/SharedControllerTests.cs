@@ -80,8 +80,11 @@ namespace ServerComponent.Shared.Control.Tests
 
                 EmailController.SendExceptionEmail(new InvalidOperationException("disk full"));
                 EmailController.SendExceptionEmail("queue stalled");
-                Assert.Contains("disk full", ReceivedMail(to));
-                Assert.Equal(2, Directory.GetFiles(Path.Combine(MailDir, "new")).Count(f => File.ReadAllText(f).Contains(to)));
+                Assert.NotNull(ReceivedMail(to));
+                var mails = Directory.GetFiles(Path.Combine(MailDir, "new")).Select(Decoded).Where(m => m.Contains(to)).ToList();
+                Assert.Equal(2, mails.Count);
+                Assert.Contains(mails, m => m.Contains("disk full"));
+                Assert.Contains(mails, m => m.Contains("queue stalled"));
             }
             finally
             {
