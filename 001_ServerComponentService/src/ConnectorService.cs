@@ -113,6 +113,13 @@ namespace ServerComponent.Service
                 _logController.LogMessage("B1 Connector: Exception ServiceMain (SQL Check)", LogEntryType.Error);
                 _logController.LogMessage(err, LogEntryType.Error);
             }
+            finally
+            {
+                if (service != null)
+                {
+                    service.Dispose();
+                }
+            }
             
             
             
