@@ -21,12 +21,19 @@ namespace ServerComponent.Service.Control
                     while (true)
                     {
                         Thread.Sleep(1000);
-                        // Each reset moves the deadline to 24 hours after that moment; any
-                        // exception ends the loop silently.
+                        // Each reset moves the deadline to 24 hours after that moment; a
+                        // failed reset is traced and tried again on the next check.
                         if (DateTime.Now > time)
                         {
-                            KnownErrorSolutionController.ResetDownloadedOnlineKnownError();
-                            time = DateTime.Now.AddHours(24);
+                            try
+                            {
+                                KnownErrorSolutionController.ResetDownloadedOnlineKnownError();
+                                time = DateTime.Now.AddHours(24);
+                            }
+                            catch (Exception ex)
+                            {
+                                System.Diagnostics.Trace.TraceError(ex.ToString());
+                            }
                         }
                     }
                 }
