@@ -157,10 +157,11 @@ namespace ServerComponent.Service
                 {
                     if (process!=null)
                     {
-                        // Output is read only after the script has exited; only standard output
+                        // Both streams are drained while the script runs; only standard output
                         // goes into the log.
-                        process.WaitForExit();
+                        process.BeginErrorReadLine();
                         var output = process.StandardOutput.ReadToEnd();
+                        process.WaitForExit();
                         logController.LogMessage($"Result of open firewall port: {output}", LogEntryType.Debug);
                     }
                     
