@@ -60,15 +60,22 @@ namespace ServerComponent.Shared.Control
             var path = Application.StartupPath + EmailSettingsXml;
             var serializer = new XmlSerializer(typeof(EmailSettings));
 
-            // Changes the caller's object in place, so after Save it holds the encrypted password.
-            // Saving the same object again would encrypt it twice.
-            emailSettings.EmailPassword = Encryption.Encrypt(emailSettings.EmailPassword, EncryptionKey);
+            // Encrypts the caller's object only while it is written, then restores the plain password.
+            var plainPassword = emailSettings.EmailPassword;
+            emailSettings.EmailPassword = Encryption.Encrypt(plainPassword, EncryptionKey);
 
-            // StreamWriter replaces any existing file at this path.
-            using (TextWriter writer = new StreamWriter(path))
+            try
             {
-                serializer.Serialize(writer, emailSettings);
-                writer.Close();
+                // StreamWriter replaces any existing file at this path.
+                using (TextWriter writer = new StreamWriter(path))
+                {
+                    serializer.Serialize(writer, emailSettings);
+                    writer.Close();
+                }
+            }
+            finally
+            {
+                emailSettings.EmailPassword = plainPassword;
             }
 
             ClearCache();

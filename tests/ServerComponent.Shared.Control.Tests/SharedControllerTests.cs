@@ -77,6 +77,10 @@ namespace ServerComponent.Shared.Control.Tests
                 Assert.DoesNotContain("pa55", File.ReadAllText(path));
                 Assert.Equal("pa55", EmailSettingsController.GetEmailSettings().EmailPassword);
                 Assert.Equal(to, EmailSettingsController.GetEmailSettings().FatalErrorEmail);
+                var loaded = EmailSettingsController.GetEmailSettings();
+                EmailSettingsController.Save(loaded);
+                Assert.Equal("pa55", loaded.EmailPassword);
+                Assert.Equal("pa55", EmailSettingsController.GetEmailSettings().EmailPassword);
 
                 EmailController.SendExceptionEmail(new InvalidOperationException("disk full"));
                 EmailController.SendExceptionEmail("queue stalled");
