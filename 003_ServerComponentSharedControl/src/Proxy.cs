@@ -53,7 +53,7 @@ namespace ServerComponent.Shared.Control
                 var webRequest = (HttpWebRequest)WebRequest.Create("http://www.google.com");
                 webRequest.Proxy = webProxy;
                 // Any exception, including a timeout or an error status, makes the test fail.
-                webRequest.GetResponse();
+                webRequest.GetResponse().Close();
                 webRequest.Abort();
                 return true;
             }
