@@ -165,7 +165,7 @@ namespace Attachments
 		{
 			CreateBucket();
 
-			var request = new ListObjectsRequest { BucketName = Bucketname };
+			var request = new ListObjectsRequest { BucketName = Bucketname, Prefix = filename };
 
 			return Client.ListObjects(request).S3Objects.Select(x => x.Key).Contains(filename);
 		}
@@ -174,7 +174,7 @@ namespace Attachments
 		{
 			CreateBucket();
 
-			var request = new ListObjectsRequest { BucketName = Bucketname };
+			var request = new ListObjectsRequest { BucketName = Bucketname, Prefix = filename };
 
 			var results = await Client.ListObjectsAsync(request);
 			return results.S3Objects.Select(x => x.Key).Contains(filename);
@@ -187,7 +187,10 @@ namespace Attachments
 
 			// The object is written to the temp file and then read back whole; the temp copy is
 			// left in place.
-			Client.GetObject(request).WriteResponseStreamToFile(localPath);
+			using (var response = Client.GetObject(request))
+			{
+				response.WriteResponseStreamToFile(localPath);
+			}
 
 			return File.ReadAllBytes(localPath);
 		}
@@ -197,8 +200,10 @@ namespace Attachments
 			var localPath = GetLocalPath(DownloadPath, filename);
 			var request = GenerateGetRequest(filename);
 
-			var result = await Client.GetObjectAsync(request);
-			result.WriteResponseStreamToFile(localPath);
+			using (var result = await Client.GetObjectAsync(request))
+			{
+				result.WriteResponseStreamToFile(localPath);
+			}
 
 			return File.ReadAllBytes(localPath);
 		}
