@@ -48,7 +48,7 @@ namespace Attachments
 			VerifyFilename(ref filename);
 
 			var commitInfo = new CommitInfo(filename, null, false, null, true);
-			await Client.Files.UploadAsync(commitInfo, fileStream);
+			await Client.Files.UploadAsync(commitInfo, fileStream).ConfigureAwait(false);
 
 			return true;
 		}
@@ -116,7 +116,7 @@ namespace Attachments
 			// any other failure propagates.
 			try
 			{
-				await Client.Files.GetMetadataAsync(filename);
+				await Client.Files.GetMetadataAsync(filename).ConfigureAwait(false);
 				return true;
 			}
 			catch (ApiException<GetMetadataError>)
@@ -134,7 +134,8 @@ namespace Attachments
 
 			// The content is read fully into memory and then also written to the temp file; the
 			// bytes returned are the downloaded ones, not a reread of the file.
-			var result = await (await Client.Files.DownloadAsync(filename)).GetContentAsByteArrayAsync();
+			using var response = await Client.Files.DownloadAsync(filename).ConfigureAwait(false);
+			var result = await response.GetContentAsByteArrayAsync().ConfigureAwait(false);
 
 			File.WriteAllBytes(localPath, result);
 			return result;
@@ -145,7 +146,7 @@ namespace Attachments
 		public async Task<bool> RemoveFileAsync(string filename)
 		{
 			VerifyFilename(ref filename);
-			await Client.Files.DeleteAsync(filename);
+			await Client.Files.DeleteAsync(filename).ConfigureAwait(false);
 
 			return true;
 		}
@@ -157,9 +158,10 @@ namespace Attachments
 		public async Task<bool> UploadFileAsync(string filename)
 		{
 			using var fileStream = File.OpenRead(GetLocalPath(UploadPath, filename));
-			// Reads the local temp copy and uploads it under "/" plus the name.
-			var commitInfo = new CommitInfo("/" + filename, null, false, null, true);
-			await Client.Files.UploadAsync(commitInfo, fileStream);
+			// Reads the local temp copy and uploads it under the normalized name.
+			VerifyFilename(ref filename);
+			var commitInfo = new CommitInfo(filename, null, false, null, true);
+			await Client.Files.UploadAsync(commitInfo, fileStream).ConfigureAwait(false);
 
 			return true;
 		}
@@ -172,7 +174,7 @@ namespace Attachments
 			}
 
 			using var fileStream = new MemoryStream(file);
-			return await UploadFileStream(filename, fileStream);
+			return await UploadFileStream(filename, fileStream).ConfigureAwait(false);
 		}
 
 		#endregion //IAttachmentProvider Members

@@ -23,7 +23,7 @@ namespace Dropbox.Api.Files
     {
     }
 
-    public class DownloadResponse
+    public class DownloadResponse : IDisposable
     {
         private readonly byte[] _content;
 
@@ -33,6 +33,10 @@ namespace Dropbox.Api.Files
         }
 
         public Task<byte[]> GetContentAsByteArrayAsync() => Task.FromResult(_content);
+
+        public void Dispose()
+        {
+        }
     }
 
     public class FilesRoutes
