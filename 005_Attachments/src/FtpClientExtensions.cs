@@ -124,8 +124,8 @@ namespace Attachments
 			var buffer = new byte[bufferSize];
 			var totalBytesRead = 0; // Track total bytes read for resuming
 			int bytesRead;
-			// The source stream is not rewound on a reset, so copying continues from the stream's
-			// current position.
+			// On a reset the source stream is rewound to the bytes counted so far, so the chunk
+			// that was not written is read and sent again.
 			var writer = ftp.OpenWrite(remoteFilePath);
 
 			try
@@ -152,6 +152,7 @@ namespace Attachments
 							// the bytes counted so far.
 							writer = ftp.OpenAppend(remoteFilePath);
 							writer.Position = totalBytesRead;
+							stream.Position = totalBytesRead;
 						}
 						else
 						{
@@ -203,6 +204,7 @@ namespace Attachments
 							writer.Close();
 							writer = ftp.OpenAppend(remoteFilePath);
 							writer.Position = totalBytesRead;
+							stream.Position = totalBytesRead;
 						}
 						else
 						{
