@@ -168,11 +168,16 @@ namespace Attachments
 
 			Client.Connect();
 
-			// Uses the resuming Download extension, which truncates and rewrites the temp file
-			// before it is read back.
-			Client.Download(HostPath + "/" + filename, localPath);
-
-			Client.Disconnect();
+			try
+			{
+				// Uses the resuming Download extension, which truncates and rewrites the temp file
+				// before it is read back.
+				Client.Download(HostPath + "/" + filename, localPath);
+			}
+			finally
+			{
+				Client.Disconnect();
+			}
 
 			return File.ReadAllBytes(localPath);
 		}
@@ -183,9 +188,14 @@ namespace Attachments
 
 			Client.Connect();
 
-			await Client.DownloadAsync(HostPath + "/" + filename, localPath);
-
-			Client.Disconnect();
+			try
+			{
+				await Client.DownloadAsync(HostPath + "/" + filename, localPath);
+			}
+			finally
+			{
+				Client.Disconnect();
+			}
 
 			return File.ReadAllBytes(localPath);
 		}
