@@ -25,12 +25,9 @@ namespace SAPbobsCOM
         [DispId(13)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         double get_BudgetAmount();
-        /// <summary>
-        /// The setter takes its value as a BSTR string, while the getter returns a double.
-        /// </summary>
         [DispId(13)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void set_BudgetAmount([In, MarshalAs(UnmanagedType.BStr)] string pVal);
+        void set_BudgetAmount([In] double pVal);
         [DispId(0x10)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int Add();

@@ -258,7 +258,7 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13), SpecialName]
         public virtual extern double get_BudgetAmount();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(13)]
-        public virtual extern void set_BudgetAmount([MarshalAs(UnmanagedType.BStr), In] string pVal);
+        public virtual extern void set_BudgetAmount([In] double pVal);
         /// <summary>
         /// In hex, 0x10, 0x11, 0x12 and 0x13 are dispatch numbers 16 to 19 for Add, Update, Remove
         /// and GetByKey, and the decimal 20 after them is SaveXML.
