@@ -293,7 +293,7 @@ namespace ServerComponent.Shared.Control
         /// Sends the E-mail.
         /// </summary>
         /// <param name="email">The e-mail to send to.</param>
-        /// <param name="formEmail"></param>
+        /// <param name="fromEmail"></param>
         /// <param name="emailServer">The mail server.</param>
         /// <param name="emailDomain">The domain.</param>
         /// <param name="emailUserName">Name of the user (optional).</param>
@@ -303,7 +303,7 @@ namespace ServerComponent.Shared.Control
         /// <param name="useSsl">if set to <c>true</c> [use SSL (if set to true, remember that port must be set to 465)].</param>
         /// <param name="port">The port (if useSsl is true, port should be 465).</param>
         /// <returns></returns>
-        private static bool SendEmail(string email, string formEmail, string emailServer, string emailDomain, string emailUserName, string emailPassword, string subject, string body, bool useSsl, int port)
+        private static bool SendEmail(string email, string fromEmail, string emailServer, string emailDomain, string emailUserName, string emailPassword, string subject, string body, bool useSsl, int port)
         {
             // A null recipient is rejected before the try block, so it reaches the caller as an
             // exception instead of a false result.
@@ -326,7 +326,7 @@ namespace ServerComponent.Shared.Control
             {
                 // The designed HTML, not the raw body, is handed to the sender together with the
                 // sender address, server, port, SSL flag and domain.
-                SmtpEmailSender.SendEmail(recipients, subject, DesignEmail(subject, body), true, null, formEmail, willUseCredentials, useSsl, emailServer, port, emailDomain, emailUserName, emailPassword);
+                SmtpEmailSender.SendEmail(recipients, subject, DesignEmail(subject, body), true, null, fromEmail, willUseCredentials, useSsl, emailServer, port, emailDomain, emailUserName, emailPassword);
             }
             catch (Exception ex)
             {
