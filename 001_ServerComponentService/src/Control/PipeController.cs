@@ -68,7 +68,7 @@ namespace ServerComponent.Service.Control
                 {
                     // Reached when the pipe cannot be created, e.g. when the name is in use; waits
                     // ten seconds before trying again.
-                    System.Threading.Thread.Sleep((int)TimeSpan.FromSeconds(10).TotalMilliseconds);
+                    System.Threading.Thread.Sleep(TimeSpan.FromSeconds(10));
                 }
                 finally
                 {
