@@ -41,7 +41,7 @@ namespace Attachments
 		#region Private Methods
 
 		/// <summary>
-		/// Used by the byte-array upload; the path is normalized before it goes into CommitInfo.
+		/// Used by both uploads; the path is normalized before it goes into CommitInfo.
 		/// </summary>
 		private async Task<bool> UploadFileStream(string filename, Stream fileStream)
 		{
@@ -159,11 +159,7 @@ namespace Attachments
 		{
 			using var fileStream = File.OpenRead(GetLocalPath(UploadPath, filename));
 			// Reads the local temp copy and uploads it under the normalized name.
-			VerifyFilename(ref filename);
-			var commitInfo = new CommitInfo(filename, null, false, null, true);
-			await Client.Files.UploadAsync(commitInfo, fileStream).ConfigureAwait(false);
-
-			return true;
+			return await UploadFileStream(filename, fileStream).ConfigureAwait(false);
 		}
 
 		public async Task<bool> UploadFileAsync(string filename, byte[] file)
